@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Java.Lang;
 
 using Android.App;
 using Android.Content;

@@ -5,12 +5,10 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
-using Android.Util;
 using Android.Views;
 using Android.Widget;
 
 using Android.Locations;
-using Android.Graphics;
 
 using SQLite;
 

@@ -12,7 +12,7 @@ namespace ListViewTutorial
     /// <summary>
     /// Label sets the title shown for this activity, and Icon sets its launcher drawable.
     /// </summary>
-    [Activity(Label = "Regioni", Icon = "@drawable/icon")]
+    [Activity(Label = "Regioni", Icon = "@drawable/icon", MainLauncher = true)]
     public class MainActivity : Activity
     {
 		/// <summary>

@@ -4,7 +4,6 @@ using Android.Widget;
 using System.Collections.Generic;
 using Android.Views;
 using Android.Content;
-using Android.Views.InputMethods;
 using System;
 using Android.Gms.Ads;
 using Android.Net;

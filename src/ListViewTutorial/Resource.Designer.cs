@@ -9,6 +9,19 @@ namespace ListViewTutorial {
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "1.0.0.0")]
 	public partial class Resource {
 		
+		public partial class Array {
+			
+			// aapt resource value: 0x7f070000
+			public const int category_array = 2131165184;
+			
+			static Array() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Array() {
+			}
+		}
+		
 		public partial class Drawable {
 			
 			// aapt resource value: 0x7f020000
@@ -540,11 +553,23 @@ namespace ListViewTutorial {
 			// aapt resource value: 0x7f0a00a4
 			public const int art = 2131361956;
 			
+			// aapt resource value: 0x7f0a00c7
+			public const int bannerLayout = 2131361991;
+			
+			// aapt resource value: 0x7f0a00c6
+			public const int bannerLayoutMainId = 2131361990;
+			
 			// aapt resource value: 0x7f0a002b
 			public const int beginning = 2131361835;
 			
 			// aapt resource value: 0x7f0a0014
 			public const int book_now = 2131361812;
+			
+			// aapt resource value: 0x7f0a00c2
+			public const int btn_go_back = 2131361986;
+			
+			// aapt resource value: 0x7f0a00c3
+			public const int btn_mapview = 2131361987;
 			
 			// aapt resource value: 0x7f0a009b
 			public const int btnAdd = 2131361947;
@@ -569,6 +594,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f0a009d
 			public const int btnWms = 2131361949;
+			
+			// aapt resource value: 0x7f0a00be
+			public const int Button1 = 2131361982;
 			
 			// aapt resource value: 0x7f0a007a
 			public const int buttonGPS = 2131361914;
@@ -599,6 +627,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f0a00ae
 			public const int cancel_action = 2131361966;
+			
+			// aapt resource value: 0x7f0a00cf
+			public const int cancelBT = 2131361999;
 			
 			// aapt resource value: 0x7f0a0000
 			public const int cast_notification_id = 2131361792;
@@ -638,6 +669,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f0a0068
 			public const int detailTxt = 2131361896;
+			
+			// aapt resource value: 0x7f0a00cc
+			public const int dettagliPunto = 2131361996;
 			
 			// aapt resource value: 0x7f0a0086
 			public const int dettImg = 2131361926;
@@ -720,8 +754,17 @@ namespace ListViewTutorial {
 			// aapt resource value: 0x7f0a007c
 			public const int imageView1 = 2131361916;
 			
+			// aapt resource value: 0x7f0a00c9
+			public const int ImmagineLayout = 2131361993;
+			
+			// aapt resource value: 0x7f0a00ca
+			public const int immagineLV = 2131361994;
+			
 			// aapt resource value: 0x7f0a00b8
 			public const int info = 2131361976;
+			
+			// aapt resource value: 0x7f0a00c0
+			public const int layout_note_list = 2131361984;
 			
 			// aapt resource value: 0x7f0a00b2
 			public const int line1 = 2131361970;
@@ -756,14 +799,29 @@ namespace ListViewTutorial {
 			// aapt resource value: 0x7f0a0041
 			public const int list_item = 2131361857;
 			
+			// aapt resource value: 0x7f0a00c5
+			public const int listView = 2131361989;
+			
+			// aapt resource value: 0x7f0a00c8
+			public const int listview = 2131361992;
+			
 			// aapt resource value: 0x7f0a0097
 			public const int location_text = 2131361943;
+			
+			// aapt resource value: 0x7f0a00bc
+			public const int mainLayout = 2131361980;
+			
+			// aapt resource value: 0x7f0a00bd
+			public const int MainListView = 2131361981;
 			
 			// aapt resource value: 0x7f0a0096
 			public const int map = 2131361942;
 			
 			// aapt resource value: 0x7f0a008e
 			public const int mapBtn = 2131361934;
+			
+			// aapt resource value: 0x7f0a00bf
+			public const int mapButton = 2131361983;
 			
 			// aapt resource value: 0x7f0a0071
 			public const int mapE = 2131361905;
@@ -789,11 +847,17 @@ namespace ListViewTutorial {
 			// aapt resource value: 0x7f0a002d
 			public const int middle = 2131361837;
 			
+			// aapt resource value: 0x7f0a00c1
+			public const int mListView = 2131361985;
+			
 			// aapt resource value: 0x7f0a001a
 			public const int monochrome = 2131361818;
 			
 			// aapt resource value: 0x7f0a0035
 			public const int multiply = 2131361845;
+			
+			// aapt resource value: 0x7f0a00c4
+			public const int myAdLayout = 2131361988;
 			
 			// aapt resource value: 0x7f0a008c
 			public const int myListView = 2131361932;
@@ -806,6 +870,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f0a0031
 			public const int never = 2131361841;
+			
+			// aapt resource value: 0x7f0a00cb
+			public const int nomePunto = 2131361995;
 			
 			// aapt resource value: 0x7f0a001b
 			public const int none = 2131361819;
@@ -848,6 +915,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f0a001f
 			public const int satellite = 2131361823;
+			
+			// aapt resource value: 0x7f0a00ce
+			public const int saveBT = 2131361998;
 			
 			// aapt resource value: 0x7f0a0036
 			public const int screen = 2131361846;
@@ -917,6 +987,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f0a006d
 			public const int spinnCategorie = 2131361901;
+			
+			// aapt resource value: 0x7f0a00cd
+			public const int spinnerCategoria = 2131361997;
 			
 			// aapt resource value: 0x7f0a0008
 			public const int split_action_bar = 2131361800;
@@ -1022,6 +1095,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f0a002a
 			public const int useLogo = 2131361834;
+			
+			// aapt resource value: 0x7f0a00d0
+			public const int web_viewo = 2131362000;
 			
 			// aapt resource value: 0x7f0a0032
 			public const int withText = 2131361842;
@@ -1145,11 +1221,20 @@ namespace ListViewTutorial {
 			// aapt resource value: 0x7f030018
 			public const int abc_simple_dropdown_hint = 2130903064;
 			
+			// aapt resource value: 0x7f030035
+			public const int Activity2 = 2130903093;
+			
 			// aapt resource value: 0x7f030019
 			public const int data_way = 2130903065;
 			
+			// aapt resource value: 0x7f03003a
+			public const int DetailsWayActivity = 2130903098;
+			
 			// aapt resource value: 0x7f03001a
 			public const int edit_way = 2130903066;
+			
+			// aapt resource value: 0x7f030034
+			public const int FrontPage = 2130903092;
 			
 			// aapt resource value: 0x7f03001b
 			public const int home_screen = 2130903067;
@@ -1160,8 +1245,17 @@ namespace ListViewTutorial {
 			// aapt resource value: 0x7f03001d
 			public const int info_window = 2130903069;
 			
+			// aapt resource value: 0x7f030038
+			public const int Liguria = 2130903096;
+			
+			// aapt resource value: 0x7f030036
+			public const int listview_custom = 2130903094;
+			
 			// aapt resource value: 0x7f03001e
 			public const int listview_fogli = 2130903070;
+			
+			// aapt resource value: 0x7f030037
+			public const int ListView_layout = 2130903095;
 			
 			// aapt resource value: 0x7f03001f
 			public const int listview_note = 2130903071;
@@ -1211,6 +1305,9 @@ namespace ListViewTutorial {
 			// aapt resource value: 0x7f03002e
 			public const int notification_template_part_time = 2130903086;
 			
+			// aapt resource value: 0x7f030039
+			public const int PlaceListViewLayout = 2130903097;
+			
 			// aapt resource value: 0x7f03002f
 			public const int select_dialog_item_material = 2130903087;
 			
@@ -1225,6 +1322,9 @@ namespace ListViewTutorial {
 			
 			// aapt resource value: 0x7f030033
 			public const int wms_layout = 2130903091;
+			
+			// aapt resource value: 0x7f03003b
+			public const int WmsActivity = 2130903099;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using Android.App;
 using Android.OS;
 using Android.Widget;
-using Android.Support.V7.App;
 using Android.Views;
 using Android.Content;
-using Android.Media;
 using Android.Net.Wifi;
 using Android.Gms.Ads;
 

@@ -11,7 +11,6 @@ using Android.Locations;
 using Android.Webkit;
 using Android.Net;              //needed to handle network events
 using Android.Net.Wifi;         //needed to handle Wi-Fi events
-using Android.Graphics;
 
 using Connectivity.Plugin;
 using Connectivity.Plugin.Abstractions;
