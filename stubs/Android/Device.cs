@@ -54,9 +54,9 @@ namespace Android.StandIn
             Current = this;
         }
 
-        public bool Connected { get; private set; } = true;
-        public Location Fix { get; private set; }
-        public Activity Top => stack.Count == 0 ? null : stack[stack.Count - 1];
+        internal bool Connected { get; private set; } = true;
+        internal Location Fix { get; private set; }
+        internal Activity Top => stack.Count == 0 ? null : stack[stack.Count - 1];
 
         internal LocationManager LocationManager { get; } = new LocationManager();
         internal DeviceConnectivity Connectivity { get; } = new DeviceConnectivity();
