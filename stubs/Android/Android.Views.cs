@@ -15,10 +15,8 @@ namespace Android.Views
     {
         public View(Context context)
         {
-            Context = context;
         }
 
-        public Context Context { get; }
         public int Id { get; set; }
 
         /// <summary>The name after "@+id/" in the layout, or null for a view made in code.</summary>
