@@ -103,10 +103,10 @@ namespace ListViewTutorial
 
 				// The second argument makes SQLite-net store DateTime values as ticks, and every
 				// connection to this file must use the same setting.
-				SQLiteConnection conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
+				using SQLiteConnection conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
 
-				// Choose WAYPOINT whose knows "name of the waypoint" 
-				var table = conn.Table<Waypoint>().Where(v => v.Name.StartsWith(nome));
+				// Choose WAYPOINT whose knows "name of the waypoint", other than the point being edited
+				var table = conn.Table<Waypoint>().Where(v => v.Name.StartsWith(nome) && v.Id != id);
 
 
 				// Names are matched by prefix, so a stored "Casa2" also makes "Casa" count as
@@ -142,7 +142,7 @@ namespace ListViewTutorial
 		public void GetRecord(string name)
 		{
 			string dpPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "waypoint.db3");
-			var conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
+			using var conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
 
 			// Choose WAYPOINT whose knows "name of the waypoint" 
 			var table = conn.Table<Waypoint>().Where(v => v.Name.StartsWith(name));
@@ -151,6 +151,10 @@ namespace ListViewTutorial
 			foreach (var item in table)
 			{
 				detailsWaypoint.Text = string.Format("{0}", item.Details);
+				// The stored category is selected again, so that saving the point keeps it
+				int categoria = ((ArrayAdapter)categorySpinner.Adapter).GetPosition(item.Category);
+				if (categoria >= 0)
+					categorySpinner.SetSelection(categoria);
 				// If several rows share the prefix, the last one read wins, and SaveRecord updates
 				// that row. With no match, id keeps its default of 0.
 				id = item.Id;
@@ -161,7 +165,7 @@ namespace ListViewTutorial
 		{
 			string dpPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "waypoint.db3");
 
-			var conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
+			using var conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
 
 			// This edits the row loaded by GetRecord, found by id, so a renamed point keeps its
 			// key instead of getting a new row.
@@ -175,7 +179,7 @@ namespace ListViewTutorial
 		public void RemoveData(string name)
 		{
 			string dpPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "waypoint.db3");
-			SQLiteConnection conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
+			using SQLiteConnection conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
 
 			// Choose WAYPOINT whose knows "name of the waypoint"
 			var table = conn.Table<Waypoint>().Where(v => v.Name.StartsWith(name));

@@ -85,14 +85,14 @@ namespace ListViewTutorial
         }
 
         /// <summary>
-        /// On reconnect this loads the page without coordinates. The next location update adds them
-        /// again.
+        /// On reconnect this loads the page at the last GPS update, or without coordinates when
+        /// there has been none yet.
         /// </summary>
         void OnCurrentConnectivityChanged(object sender, ConnectivityChangedEventArgs e)
         {          
             if (CrossConnectivity.Current.IsConnected == true)
             {
-                web_view.LoadUrl("file:///android_asset/www/index.html");
+                web_view.LoadUrl(urlo != "nul" ? urlo : "file:///android_asset/www/index.html");
             }
             else
             {
@@ -153,7 +153,17 @@ namespace ListViewTutorial
             // The accuracy is in metres. The timeout below is 10000 ms.
             locator.DesiredAccuracy = 50;
 
-            var position = await locator.GetPositionAsync(10000);
+            Position position;
+            try
+            {
+                position = await locator.GetPositionAsync(10000);
+            }
+            catch (Exception)
+            {
+                // No fix within the timeout, or location unavailable: the GPS updates centre the
+                // map instead.
+                return;
+            }
 
             // A fixed culture keeps '.' as the decimal separator. A comma would break the URL
             // fragment.

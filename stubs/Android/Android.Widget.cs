@@ -54,6 +54,15 @@ namespace Android.Widget
 
         public virtual object GetItem(int position) => null;
 
+        /// <summary>The first position holding that item, or -1.</summary>
+        public int GetPosition(object item)
+        {
+            for (int i = 0; i < Count; i++)
+                if (Equals(GetItem(i), item))
+                    return i;
+            return -1;
+        }
+
         public void SetDropDownViewResource(int resource)
         {
         }
@@ -159,6 +168,8 @@ namespace Android.Widget
                     Select(0);
             }
         }
+
+        public void SetSelection(int position) => Select(position);
 
         internal void Select(int position)
         {

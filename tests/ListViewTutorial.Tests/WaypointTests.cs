@@ -39,6 +39,13 @@ namespace ListViewTutorial.Tests
             Assert.StartsWith("== Dettagli Punto ==", app.Screen);
             Assert.Equal("\"Duomo\"", app.View("nomePunto"));
             Assert.Equal("\"Marmo di Candoglia\"", app.View("dettagliPunto"));
+            Assert.Equal("<Mineralogia>", app.View("spinnerCategoria"));
+
+            app.Do("type dettagliPunto Marmo rosa");
+            app.Do("tap saveBT");
+            Assert.StartsWith("== Mappa ==", app.Screen);
+            saved = Assert.Single(app.Waypoints());
+            Assert.Equal(("Duomo", "Mineralogia", "Marmo rosa"), (saved.Name, saved.Category, saved.Details));
         }
 
         [Fact]

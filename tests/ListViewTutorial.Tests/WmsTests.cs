@@ -51,7 +51,7 @@ namespace ListViewTutorial.Tests
             app.Do("press OK");
 
             app.Do("net on");
-            Assert.Equal(Page, app.View("web_viewo"));
+            Assert.Equal(Page + "#12/45.5/9.2", app.View("web_viewo"));
         }
     }
 }
