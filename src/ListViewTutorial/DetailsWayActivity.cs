@@ -105,7 +105,7 @@ namespace ListViewTutorial
 				// connection to this file must use the same setting.
 				using SQLiteConnection conn = new SQLiteConnection(dpPath, true);       //OPEN (or CREATE) a DATABASE
 
-				// Choose WAYPOINT whose knows "name of the waypoint", other than the point being edited
+				// Choose WAYPOINT whose knows "name of the waypoint" 
 				var table = conn.Table<Waypoint>().Where(v => v.Name.StartsWith(nome) && v.Id != id);
 
 
