@@ -48,10 +48,8 @@ namespace ListViewTutorial
             if (lista_file_da_caricare == null)
                 lista_file_da_caricare = new string[0];
 
-            IList<string> newlista_file_da_caricare = lista_file_da_caricare;
-
             mItems = new List<Immagine>();
-            foreach (var rowItem in newlista_file_da_caricare)
+            foreach (var rowItem in lista_file_da_caricare)
             {
                 nome = rowItem;
 
@@ -60,7 +58,7 @@ namespace ListViewTutorial
             }
 
             // setting up the adapter for binding the items with the view
-            adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, newlista_file_da_caricare);
+            adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleListItem1, lista_file_da_caricare);
             mListView.Adapter = adapter;
             mListView.ItemClick += MListView_ItemClick;
 

@@ -42,9 +42,7 @@ namespace ListViewTutorial
 
             // If the intent has no extras at all, reading Intent.Extras throws. A missing
             // "lista_fogli" only yields an empty list.
-            var Regioni = Intent.Extras.GetStringArrayList ("lista_fogli") ?? new string[0];
-
-            IList<string> items = Regioni;
+            IList<string> items = Intent.Extras.GetStringArrayList ("lista_fogli") ?? new string[0];
 
             mItems = new List<Immagine> ();
 

@@ -51,9 +51,7 @@ namespace ListViewTutorial
 
             // A missing list falls back to an empty array, which gives an empty list view that can
             // never raise a click.
-            var Regioni = Intent.Extras.GetStringArrayList ("lista_fogli") ?? new string[0];
-
-            IList<string> items = Regioni;
+            IList<string> items = Intent.Extras.GetStringArrayList ("lista_fogli") ?? new string[0];
 
             mItems = new List<Immagine> ();
 
