@@ -64,8 +64,7 @@ namespace ListViewTutorial
 
 			// This stores the chosen item's display text, which is what SaveRecord writes as the
 			// category.
-			String toast = string.Format("{0}", spinner.GetItemAtPosition(e.Position));
-			categoriaSelected = (toast);
+			categoriaSelected = string.Format("{0}", spinner.GetItemAtPosition(e.Position));
 		}
 
 		void CancelButton_Click(object sender, EventArgs e)
@@ -96,8 +95,8 @@ namespace ListViewTutorial
 			}
 			else
 			{
-				var nome = (nameWaypoint.Text).ToString();
-				var dettaglio = (detailsWaypoint.Text).ToString();
+				var nome = nameWaypoint.Text;
+				var dettaglio = detailsWaypoint.Text;
 
 				string dpPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "waypoint.db3");
 
@@ -123,7 +122,7 @@ namespace ListViewTutorial
 
 					// The toast is app-level, so it still shows after the map activity has been
 					// started.
-					Toast.MakeText(this, ($"{nome} salvato!"), ToastLength.Short).Show();
+					Toast.MakeText(this, $"{nome} salvato!", ToastLength.Short).Show();
 
 				}
 				else
@@ -169,11 +168,11 @@ namespace ListViewTutorial
 
 			// This edits the row loaded by GetRecord, found by id, so a renamed point keeps its
 			// key instead of getting a new row.
-			var table = conn.Get<Waypoint>(id);
-			table.Name = name;
-			table.Category = category;
-			table.Details = details;
-			conn.Update(table);
+			var waypoint = conn.Get<Waypoint>(id);
+			waypoint.Name = name;
+			waypoint.Category = category;
+			waypoint.Details = details;
+			conn.Update(waypoint);
 		}
 
 		public void RemoveData(string name)
