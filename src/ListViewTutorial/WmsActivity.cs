@@ -26,7 +26,7 @@ namespace ListViewTutorial
     {
         LocationManager locationManager;
         WebView web_view;
-        string urlo = "nul";
+        string lastLocationUrl;
 
         protected override void OnCreate(Bundle bundle)
         {
@@ -40,18 +40,18 @@ namespace ListViewTutorial
 
             // The listener is attached before CustomBuild, so the AdLoaded handler is in place
             // when the load finishes.
-            InterstitialAd pagea_intera = AdWrapper.ConstructFullPageAdd(this, "ca-app-pub-0000000000000000/0000000000");
-            admobDemo.adlistener ls3 = new admobDemo.adlistener();
-            ls3.AdLoaded += delegate
+            InterstitialAd paginaIntera = AdWrapper.ConstructFullPageAdd(this, "ca-app-pub-0000000000000000/0000000000");
+            admobDemo.adlistener listener = new admobDemo.adlistener();
+            listener.AdLoaded += delegate
             {
                 // The ad is shown only once it reports loaded; otherwise nothing is displayed.
-                if (pagea_intera.IsLoaded)
+                if (paginaIntera.IsLoaded)
                 {
-                    pagea_intera.Show();
+                    paginaIntera.Show();
                 }
             };
-            pagea_intera.AdListener = ls3;
-            AdWrapper.CustomBuild(pagea_intera);
+            paginaIntera.AdListener = listener;
+            AdWrapper.CustomBuild(paginaIntera);
 
             web_view = FindViewById<WebView>(Resource.Id.web_viewo);
             web_view.Settings.JavaScriptEnabled = true;
@@ -92,7 +92,7 @@ namespace ListViewTutorial
         {          
             if (CrossConnectivity.Current.IsConnected == true)
             {
-                web_view.LoadUrl(urlo != "nul" ? urlo : "file:///android_asset/www/index.html");
+                web_view.LoadUrl(lastLocationUrl ?? "file:///android_asset/www/index.html");
             }
             else
             {
@@ -185,11 +185,11 @@ namespace ListViewTutorial
             string lats = location.Latitude.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
             string lons = location.Longitude.ToString(CultureInfo.CreateSpecificCulture("en-GB"));
 
-            urlo = String.Format("file:///android_asset/www/index.html#12/{0}/{1}", lats, lons);
+            lastLocationUrl = String.Format("file:///android_asset/www/index.html#12/{0}/{1}", lats, lons);
 
             if (CrossConnectivity.Current.IsConnected == true)
             {
-                web_view.LoadUrl(urlo);
+                web_view.LoadUrl(lastLocationUrl);
             }
         }
 
